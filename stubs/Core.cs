@@ -1,14 +1,33 @@
 // Stand-in for Ramco's VW runtime (Ramco.VW.RT.Web.Core): only the members that the callouts and their host call.
+using System;
 using System.Collections.Generic;
+using System.Xml;
+using Ramco.VW.RT.Web.Controls;
 
 namespace Ramco.VW.RT.Web.Core
 {
 	public interface IILBO
 	{
+		IControl GetControl(string sControlID);
+		string GetDataItem(string sLinkID, string sDataItemName, long nInstance);
+		void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue);
+		void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo);
+		IGlobalVariable GetVariable(string sVariable);
+		bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL);
+		long GetDataItemInstances(string sLinkID, string sDataItemName);
+		bool PreProcess1();
+		bool PreProcess2();
+		bool PreProcess3();
+		void ResetControls();
+		void GetScreenData(string sTabName, XmlNode nodeScreenInfo);
+		void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo);
+		string GetDisplayURL(string sTabName);
 	}
 
 	public interface IContext
 	{
+		void SetContextValue(string sContextName, Object sContextValue);
+		Object GetContextValue(string sContextName);
 	}
 
 	public interface ISessionManager

@@ -17,13 +17,6 @@ namespace Ramco.VW.RT.State
 	}
 }
 
-namespace Plf.Ramco.WebCallout.Interface
-{
-	public interface IIlboCallOut
-	{
-	}
-}
-
 // The logger's namespaces are only imported by isumntshpent; a namespace exists once a type is in it.
 namespace Ramco.VW.RT.Web.Logger_net
 {

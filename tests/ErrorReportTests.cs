@@ -1,5 +1,11 @@
 using System;
+using System.Reflection;
+using System.Web;
+using Ramco.VW.RT.Web.Core;
 using Xunit;
+
+// The callouts read the request's session through HttpContext.Current: one request at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace isumntshp_.Tests
 {
@@ -7,17 +13,18 @@ namespace isumntshp_.Tests
 	{
 		public static readonly TheoryData<string> Callouts = new TheoryData<string> { "isumntshp_.IlboEventHandler", "isumntshp_.isumntrefdocadl", "isumntshp_.isumntshpadl", "isumntshp_.isumntshpent" };
 
-		static dynamic Create(string sName)
+		/// <summary>Creates the callout class by its name, as the runtime does from its configuration.</summary>
+		public static object Create(string sName)
 		{
-			return Activator.CreateInstance(typeof(IlboEventHandler).Assembly.GetType(sName, true));
+			return Activator.CreateInstance(Assembly.Load("isumntshp").GetType(sName, true));
 		}
 
 		[Theory, MemberData(nameof(Callouts))]
 		public void FillMessageObject_posts_one_message_to_the_sessions_message_object(string sName)
 		{
-			var oMessages = Session.OpenWithManager();
+			var oMessages = (MessageObject)Host.Program.StartRequest().GetMessageObject();
 
-			Create(sName).FillMessageObject("isumntshp : PerformTask()", "ILBO0009", "task failed");
+			((dynamic)Create(sName)).FillMessageObject("isumntshp : PerformTask()", "ILBO0009", "task failed");
 
 			var oMessage = Assert.Single(oMessages.Messages);
 			Assert.Equal(new[] { "ILBO0009", "task failed", "isumntshp : PerformTask()", "", "5" }, new[] { oMessage.Number, oMessage.Text, oMessage.Method, oMessage.Detail, oMessage.Severity });
@@ -26,9 +33,10 @@ namespace isumntshp_.Tests
 		[Theory, MemberData(nameof(Callouts))]
 		public void FillMessageObject_throws_nothing_without_a_session_manager(string sName)
 		{
-			Session.Open();
+			Host.Program.StartRequest();
+			HttpContext.Current.Session.Remove("SessionManager");
 
-			Create(sName).FillMessageObject("isumntshp : PerformTask()", "ILBO0009", "task failed");
+			((dynamic)Create(sName)).FillMessageObject("isumntshp : PerformTask()", "ILBO0009", "task failed");
 		}
 	}
 }
