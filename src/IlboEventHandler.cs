@@ -2418,11 +2418,11 @@ namespace isumntshp_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Core.ISessionManager daSession = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+				Ramco.VW.RT.Web.Core.ISessionManager ISManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 
-				Ramco.VW.RT.Web.Core.IMessage daMessage = daSession.GetMessageObject();
+				Ramco.VW.RT.Web.Core.IMessage IMsg = ISManager.GetMessageObject();
 
-				daMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch(Exception)
 			{
