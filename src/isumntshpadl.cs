@@ -1771,7 +1771,7 @@ namespace isumntshp_
 				ISManager = (ISessionManager) System.Web.HttpContext.Current.Session ["SessionManager"];
 				IMsg = ISManager.GetMessageObject ();
 				IMsg.AddMessage (sErrNumber, sErrMessage, sMethod, string.Empty, "5");
-			} catch (Exception ex) {
+			} catch (Exception) {
 			}
 		} //end of FillMessageObject function
 
